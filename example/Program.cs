@@ -26,10 +26,11 @@ public static class Program
 		output.WriteLine (scene (game));
 		string line;
 		while (!quit && (line = input.ReadLine ()) != null) {
-			if (click (game, line.Trim ())) {
+			string handler = line.Trim ();
+			if (click (game, handler)) {
 				output.WriteLine (scene (game));
 			} else {
-				output.WriteLine ("GamePlay has no public handler named '" + line.Trim () + "'");
+				output.WriteLine ("GamePlay has no public handler named '" + handler + "'");
 			}
 		}
 		Application.quitting -= onQuit;
