@@ -58,6 +58,8 @@ public class GamePlayTests
 		return string.Join (" ", Enumerable.Range (1, count).Select (n => "button" + n + level + ":" + (sprites.ContainsKey (n) ? sprites [n] : "blank_image")));
 	}
 
+	static string levelOneStart = board ("", 9, new Dictionary<int, string> ()) + " player1_button cam1";
+
 	static Dictionary<int, string> obstacles = new[] { 2, 3, 8, 19, 22 }.ToDictionary (n => n, n => "obstacle");
 
 	[Fact]
@@ -84,7 +86,7 @@ public class GamePlayTests
 	public void levelOneAlternatesPlayersAndIgnoresTakenCells ()
 	{
 		GamePlay game = play (toLevelOne);
-		Assert.Equal (board ("", 9, new Dictionary<int, string> ()) + " player1_button cam1", Program.scene (game));
+		Assert.Equal (levelOneStart, Program.scene (game));
 		click (game, cells ("", 5));
 		string afterOne = board ("", 9, new Dictionary<int, string> { [5] = "purple_cow" }) + " player2_button cam1";
 		Assert.Equal (afterOne, Program.scene (game));
@@ -139,7 +141,7 @@ public class GamePlayTests
 		click (game, new[] { "replayButtonPressed" });
 		Assert.Equal (menu, Program.scene (game));
 		click (game, toLevelOne);
-		Assert.Equal (board ("", 9, new Dictionary<int, string> ()) + " player1_button cam1", Program.scene (game));
+		Assert.Equal (levelOneStart, Program.scene (game));
 		// one and two with the old three would be a line
 		click (game, cells ("", 1, 4, 2));
 		Assert.Contains ("button1:purple_cow", shown (game));
