@@ -154,7 +154,7 @@ public class GamePlay : MonoBehaviour
 
 	public GameObject continue_button3;
 
-	// which player's turn it is, first player starts with turn 1 automatically
+	// which player's turn it is, first player starts with turn 1 automatically; 0 once the board is won
 	private int playerTurn = 1;
 
 	/// <summary>
@@ -313,6 +313,11 @@ public class GamePlay : MonoBehaviour
 				// The turn is reset so that player one starts the next level after a tie.
 				playerTurn = 1;
 			}
+		}
+		// After a win the turn is 0, which no press handler acts on, so that the won board takes no
+		// more pieces and no second result can show.
+		if (player1wins_button.activeSelf || player2wins_button.activeSelf) {
+			playerTurn = 0;
 		}
 	}
 
@@ -499,6 +504,10 @@ public class GamePlay : MonoBehaviour
 				playerTurn = 1;
 			}
 }
+		// As on the 3x3 board, a won board takes no more pieces.
+		if (player1wins_button.activeSelf || player2wins_button.activeSelf) {
+			playerTurn = 0;
+		}
 	}
 
 	/// <summary>
@@ -833,6 +842,10 @@ public class GamePlay : MonoBehaviour
 			}
 	
 		}
+		// As on the 3x3 board, a won board takes no more pieces.
+		if (player1wins_button.activeSelf || player2wins_button.activeSelf) {
+			playerTurn = 0;
+		}
 	}
 
 	// the GameObjects now have a button component that allow the player to progress through the game after they select the piece
@@ -858,7 +871,7 @@ public class GamePlay : MonoBehaviour
 				player1_button.SetActive (true);
 				player2_button.SetActive (false);
 			}
-			// The board is checked only after a piece is actually placed, not on ignored clicks.
+			// The board is checked only after a click on an empty cell, not on clicks on a taken one.
 			updateBoard ();
 		}
 	}

@@ -149,13 +149,15 @@ public class GamePlayTests
 	}
 
 	[Fact]
-	public void playerTwosWinIsReportedAsTheirsOnEveryLevel ()
+	public void playerTwosWinIsReportedAsTheirsAndEndsEveryBoard ()
 	{
-		GamePlay game = play (toLevelOne, cells ("", 9, 1, 4, 2, 5, 3));
+		// after each win, the last click would have made a line for player one
+		GamePlay game = play (toLevelOne, cells ("", 9, 1, 4, 2, 5, 3, 6));
 		Assert.Equal (new[] { "player2wins_button", "continue_button1" }, results (game));
-		click (game, new[] { "continueOnePressed" }, cells ("_Two", 16, 2, 15, 3, 9, 4));
+		click (game, new[] { "continueOnePressed" }, cells ("_Two", 16, 2, 15, 3, 9, 4, 14));
 		Assert.Equal (new[] { "player2wins_button", "continue_button2" }, results (game));
-		click (game, new[] { "continueTwoPressed" }, cells ("_Three", 1, 11, 5, 12, 25, 13));
+		click (game, new[] { "continueTwoPressed" }, cells ("_Three", 1, 11, 15, 12, 20, 13, 25));
+		Assert.Contains ("button25_3:blank_image", shown (game));
 		Assert.Equal (new[] { "player2wins_button", "continue_button3" }, results (game));
 	}
 
